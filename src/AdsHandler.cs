@@ -111,6 +111,7 @@ public class AdsHandler {
 	/// </summary>
 	public void ShowAdmobInterstitial(){
 		interstitial.Show();
+		InitializeAdmobInterstitial();
 	}
 	
 	private AdRequest createAdRequest()

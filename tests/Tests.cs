@@ -34,6 +34,7 @@ public class Tests {
 			Analytics: session started
 			Chartboost: interstitial shown at Default
 			AdMob: interstitial i shown
+			AdMob: interstitial i loaded
 			AdMob: banner b hidden
 			AdMob: banner b shown
 			Leadbolt: display ad of section a loaded
